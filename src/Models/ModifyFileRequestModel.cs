@@ -1,0 +1,8 @@
+namespace GALREVAN.FileManagementService.Models;
+
+/// <summary>
+/// File information.
+/// </summary>
+public class ModifyFileRequestModel : FileUploadRequestBase
+{
+}

@@ -1,0 +1,12 @@
+namespace GALREVAN.FileManagementService.Models;
+
+/// <summary>
+/// File information.
+/// </summary>
+public class PatchUpdateFileRequestModel : NodeBasePatchUpdateRequestModel
+{
+    /// <summary>
+    /// File Id.
+    /// </summary>
+    public Guid? Id { get; set; }
+}
