@@ -1,5 +1,4 @@
 using GALREVAN.Framework.Entities.Enums;
-using GALREVAN.Framework.Entities.Models;
 
 namespace GALREVAN.FileManagementService.Models;
 

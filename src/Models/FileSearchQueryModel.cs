@@ -1,4 +1,3 @@
-using GALREVAN.Framework.Entities.Models;
 using System.Text.Json.Serialization;
 using GALREVAN.FileManagementService.Models.QueryModels;
 using GALREVAN.Framework.Entities.Interfaces;

@@ -1,6 +1,5 @@
 using System.Text.Json;
 using GALREVAN.FileManagementService.Entities;
-using GALREVAN.FileManagementService.Entities.Models;
 using GALREVAN.FileManagementService.Models.QueryModels;
 using GALREVAN.Framework.Entities.Enums;
 using GALREVAN.Metadata.Models.Query;

@@ -2,7 +2,6 @@ using GALREVAN.FileManagementService.Entities;
 using GALREVAN.FileManagementService.Entities.Enums;
 using GALREVAN.Framework.Entities.Metadata;
 using System.ComponentModel.DataAnnotations;
-using GALREVAN.FileManagementService.Entities.Models;
 using GALREVAN.Framework.Entities;
 using GALREVAN.Framework.Entities.Enums;
 using GALREVAN.Framework.Entities.Interfaces;

@@ -1,7 +1,7 @@
 using GALREVAN.FileManagementService.Business.Models;
 using GALREVAN.FileManagementService.Entities.Enums;
 using GALREVAN.FileManagementService.NewApis.Models;
-using GALREVAN.Framework.Common.ACL;
+using GALREVAN.Framework.Entities;
 using System;
 using System.ComponentModel.DataAnnotations;
 

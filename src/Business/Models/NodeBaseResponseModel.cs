@@ -1,6 +1,6 @@
 using GALREVAN.FileManagementService.Entities;
 using GALREVAN.FileManagementService.Models;
-using GALREVAN.Framework.Common.ACL;
+using GALREVAN.Framework.Entities.Interfaces;
 using GALREVAN.Framework.Entities;
 using System;
 using System.Collections.Generic;

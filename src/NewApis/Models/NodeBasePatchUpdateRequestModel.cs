@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using GALREVAN.Framework.Entities;
-using GALREVAN.Framework.Entities.Entities;
-using GALREVAN.Framework.Common.ACL;
+using GALREVAN.Framework.Entities.Interfaces;
 using GALREVAN.FileManagementService.Entities;
 namespace GALREVAN.FileManagementService.NewApis.Models
 {
