@@ -13,16 +13,7 @@ if (type is not { IsClass: true, IsAbstract: false })
 }
 
 var options = new JsonSerializerOptions(JsonSerializerDefaults.Web) { WriteIndented = true };
-object model;
-try
-{
-    model = JsonSerializer.Deserialize(Console.In.ReadToEnd(), type, options)!;
-}
-catch (Exception e) when (e is JsonException or NotSupportedException)
-{
-    Console.WriteLine(e.Message);
-    return 1;
-}
+var model = JsonSerializer.Deserialize(Console.In.ReadToEnd(), type, options)!;
 
 var results = new List<ValidationResult>();
 var valid = Validator.TryValidateObject(model, new ValidationContext(model), results, validateAllProperties: true);
