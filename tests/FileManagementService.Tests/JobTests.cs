@@ -23,12 +23,16 @@ public class JobTests
         var create = Caller.Bind<CreateNodeRequestModel>($$"""{"name":"Reports","parentId":"{{NodeId}}"}""");
         var update = Caller.Bind<UpdateNodeRequestModel>("""{"name":"Q1.pdf","type":"file","mappedPath":"ZO_Building/"}""");
         var ifNotExist = Caller.Bind<NodeCreateIfNotExistRequestModel>("""{"completeCode":"A/B","name":"B"}""");
-        var older = Caller.Bind<ApisModels.CreateFolderRequestModel>("""{"name":"Reports","folderPath":"/Reports"}""");
+        var older = Caller.Bind<ApisModels.CreateFolderRequestModel>(
+            """{"name":"Reports","folderPath":"/Reports","nodeTypeObj":1,"imageUrl":"r.png","aclObject":{}}""");
+        BusinessModels.NodeBaseRequestModel olderBase = older;
 
         Assert.All(new object[] { create, update, ifNotExist, older }, m => Assert.Empty(Caller.Failures(m)));
         Assert.Equal(("folder", NodeTypeEnum.Folder, NodeId), (create.Type, create.NodeTypeObj, create.ParentId));
         Assert.Equal("file", update.Type);
         Assert.Equal(("folder", "/Reports"), (older.Type, older.FolderPath));
+        Assert.Equal((NodeTypeEnum.File, "r.png"), (olderBase.NodeTypeObj, olderBase.ImageUrl));
+        Assert.NotNull(olderBase.ACLObject);
     }
 
     [Fact]

@@ -42,7 +42,7 @@ namespace GALREVAN.FileManagementService.Apis.Models
         /// <summary>
         /// Loại thư mục
         /// </summary>
-        public virtual NodeTypeEnum? NodeTypeObj { get; set; }
+        public override NodeTypeEnum NodeTypeObj { get; set; }
 
         /// <summary>
         /// Id của đối tượng quan hệ
@@ -63,7 +63,7 @@ namespace GALREVAN.FileManagementService.Apis.Models
         /// Ảnh đại diện
         /// </summary>
         [MaxLength(256)]
-        public virtual string ImageUrl { get; set; }
+        public override string ImageUrl { get; set; }
 
         /// <summary>
         /// ID khi mapping từ hệ thống ngoài
@@ -85,6 +85,6 @@ namespace GALREVAN.FileManagementService.Apis.Models
         /// <summary>
         /// ACLObject
         /// </summary>
-        public virtual ACLObject ACLObject { get; set; }
+        public override ACLObject ACLObject { get; set; }
     }
 }

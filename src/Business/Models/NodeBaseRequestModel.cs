@@ -97,7 +97,7 @@ namespace GALREVAN.FileManagementService.Business.Models
         public virtual bool? IsSearchable { get; set; }
 
         /// <inheritdoc />
-        public ACLObject ACLObject { get; set; }
+        public virtual ACLObject ACLObject { get; set; }
 
         /// <summary>
         /// Workflow status
